@@ -1,0 +1,19 @@
+namespace PriteFen.Common.Zip
+{
+    public enum CompressionLevel
+    {
+        /// <summary>
+        /// Each value equals its numeric level, so casting to int is direct.
+        /// </summary>
+        Level0 = 0,
+        Level1 = 1,
+        Level2 = 2,
+        Level3 = 3,
+        Level4 = 4,
+        Level5 = 5,
+        Level6 = 6,
+        Level7 = 7,
+        Level8 = 8,
+        Level9 = 9,
+    }
+}
