@@ -1,0 +1,9 @@
+namespace PriteFen.Common.GarriNex {
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://pritefencorp.example/connect/")]
+    public enum ApplicationVersionDistributionPublisher {
+        
+        Direct,
+    }
+}
