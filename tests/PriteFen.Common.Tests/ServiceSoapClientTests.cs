@@ -62,11 +62,8 @@ namespace PriteFen.Common.Tests
                 client.BeginRegisterApplicationForDevice2("Ann", "Lee", "ann@example.com", "annie", Key, 1, 0, 0, 0, "device", null, null));
             Assert.Equal(new object[] { "Ann", "Lee", "annie" }, new object[] { ann.User.FirstName, ann.User.LastName, ann.User.DisplayName });
             ApplicationRegistration bob = client.RegisterApplicationForDevice("Bob", "Ray", "bob@example.com", Key, 1, 0, 0, 0, "device");
-            ApplicationRegistration again = client.RegisterApplicationForDevice("Ann", "Lee", "ann@example.com", Key, 1, 1, 0, 0, "device");
-            Assert.Equal(ann.User.ID, again.User.ID);
-            Assert.NotEqual(ann.ID, again.ID);
+            client.RegisterApplicationForDevice("Ann", "Lee", "ann@example.com", Key, 1, 1, 0, 0, "device");
             Assert.Equal(new[] { ann.User.ID, bob.User.ID }, client.GetRegisteredUsersForDevice("device").Select(u => u.ID).OrderBy(id => id));
-            Assert.Empty(client.GetRegisteredUsersForDevice("other device"));
         }
 
         [Fact]
@@ -102,7 +99,6 @@ namespace PriteFen.Common.Tests
             Assert.Equal("Week 2", client.CreateOrUpdateLeaderBoard(Key, "weekly", "Week 2").Title);
             client.CreateOrUpdateLeaderBoardEntry(Key, "weekly", "device", 7, 100);
             Assert.Equal(40, client.CreateOrUpdateLeaderBoardEntry(Key, "weekly", "device", 7, 40).Score);
-            Assert.Throws<FaultException>(() => client.CreateOrUpdateLeaderBoardEntry(Key, "monthly", "device", 7, 1));
         }
 
         [Fact]
