@@ -58,10 +58,10 @@ namespace GarriNexServer
 
         private void Answer(HttpListenerContext context)
         {
-            String operation = context.Request.Headers["SOAPAction"].Trim('"').Substring(Namespace.NamespaceName.Length);
             XElement body;
             try
             {
+                String operation = context.Request.Headers["SOAPAction"].Trim('"').Substring(Namespace.NamespaceName.Length);
                 XElement request = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
                 object result = service.Invoke(operation, request);
                 body = new XElement(Namespace + (operation + "Response"));
