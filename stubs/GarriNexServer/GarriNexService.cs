@@ -79,11 +79,12 @@ namespace GarriNexServer
                     leaderBoards[boardKey].Title = text("title");
                     return leaderBoards[boardKey];
                 case "CreateOrUpdateLeaderBoardEntry":
-                    if (!leaderBoards.ContainsKey(text("applicationKey") + "/" + text("key")))
+                    boardKey = text("applicationKey") + "/" + text("key");
+                    if (!leaderBoards.ContainsKey(boardKey))
                     {
                         throw new FaultException("Unknown leaderboard '" + text("key") + "' of application '" + text("applicationKey") + "'.");
                     }
-                    String entryKey = text("applicationKey") + "/" + text("key") + "/" + number("userID");
+                    String entryKey = boardKey + "/" + number("userID");
                     leaderBoardEntries[entryKey] = new LeaderBoardEntry { UserID = number("userID"), Score = (long)request.Element(GarriNexListener.Namespace + "score") };
                     return leaderBoardEntries[entryKey];
                 case "ActivateLicense":
