@@ -1,5 +1,6 @@
 // Stand-in for the GarriNex web service, which can't be had here: SOAP 1.1 over HTTP as BasicHttpBinding sends it.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -19,6 +20,7 @@ namespace GarriNexServer
     {
         public static readonly XNamespace Namespace = "http://pritefencorp.example/connect/";
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+        private readonly Dictionary<String, XmlSerializer> serializers = new Dictionary<String, XmlSerializer>();
         private readonly HttpListener listener = new HttpListener();
         private readonly GarriNexService service;
 
@@ -91,14 +93,19 @@ namespace GarriNexServer
             context.Response.Close();
         }
 
-        private static void Add(XElement parent, String name, object value)
+        private void Add(XElement parent, String name, object value)
         {
             if (value == null)
             {
                 return;
             }
+            String key = value.GetType().FullName + " " + name;
+            if (!serializers.ContainsKey(key))
+            {
+                serializers[key] = new XmlSerializer(value.GetType(), new XmlRootAttribute(name) { Namespace = Namespace.NamespaceName });
+            }
             StringWriter element = new StringWriter();
-            new XmlSerializer(value.GetType(), new XmlRootAttribute(name) { Namespace = Namespace.NamespaceName }).Serialize(element, value);
+            serializers[key].Serialize(element, value);
             parent.Add(XDocument.Parse(element.ToString()).Root);
         }
     }
